@@ -1,0 +1,127 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DWL3500PCSYNC.Tests
+{
+    /// <summary>
+    /// The program as a user runs it: the main window started with BLUETOOTH_LINK naming a FIFO,
+    /// the screens opened from its buttons and device lines written into the FIFO.
+    /// </summary>
+    public sealed class Device : IDisposable
+    {
+        readonly string folder = Path.Combine(Path.GetTempPath(), "link-" + Guid.NewGuid().ToString("N"));
+        StreamWriter writer;
+
+        public Device(bool connected = true)
+        {
+            Directory.CreateDirectory(folder);
+            Link = Path.Combine(folder, "link");
+            if (connected)
+                Process.Start("mkfifo", Link).WaitForExit();
+            Environment.SetEnvironmentVariable("BLUETOOTH_LINK", Link);
+            Main = new DWL3500ParentForm();
+            Main.Show();
+            Pump(100);
+        }
+
+        public string Link { get; }
+        public DWL3500ParentForm Main { get; }
+        public string Folder { get { return folder; } }
+
+        public T Open<T>(string button) where T : Form
+        {
+            Press(Find<Button>(Main, button));
+            Pump(300);
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>
+        /// Writes device lines into the link and lets the screens' timers show them.
+        /// </summary>
+        public void Send(params string[] lines)
+        {
+            if (writer == null)
+                writer = new StreamWriter(new FileStream(Link, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1)) { AutoFlush = true };
+            foreach (string line in lines)
+                writer.WriteLine(line);
+            Pump(400);
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        public static string Text(Control parent, string name)
+        {
+            return Find<Control>(parent, name).Text;
+        }
+
+        /// <summary>
+        /// A user's click: buttons through PerformClick, other controls through their Click.
+        /// </summary>
+        public static void Press(Control control)
+        {
+            if (control is Button button)
+                button.PerformClick();
+            else
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            Pump(50);
+        }
+
+        public static void Pump(int milliseconds)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            } while (watch.ElapsedMilliseconds < milliseconds);
+        }
+
+        /// <summary>
+        /// Runs action, answering the modal window it opens with answer; returns that window's text
+        /// and caption.
+        /// </summary>
+        public static string Modal(Action action, Action<Form> answer)
+        {
+            string seen = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (modal == null)
+                    return;
+                timer.Stop();
+                seen = modal.Text + "|" + string.Join("|", Texts(modal));
+                answer(modal);
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+            return seen;
+        }
+
+        static string[] Texts(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c.Text }.Concat(Texts(c))).ToArray();
+        }
+
+        public void Dispose()
+        {
+            writer?.Dispose();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                form.Close();
+            Pump(100);
+            Directory.Delete(folder, true);
+        }
+    }
+}
