@@ -23,7 +23,7 @@ namespace C1.Win.C1FlexGrid
     public class RowCollection
     {
         readonly C1FlexGrid grid;
-        int count;
+        int count = 1;
 
         internal RowCollection(C1FlexGrid grid)
         {
@@ -98,8 +98,8 @@ namespace C1.Win.C1FlexGrid
         public VisualStyle VisualStyle { get; set; }
 
         /// <summary>
-        /// The header captions of one column block, separated by '|'. The header row repeats them
-        /// for each block.
+        /// The header captions of one column block, separated by '|': the grid opens with that one
+        /// block, and the header row repeats them for each block.
         /// </summary>
         public string ColumnInfo
         {
@@ -107,7 +107,7 @@ namespace C1.Win.C1FlexGrid
             set
             {
                 captions = (value ?? "").Split('|');
-                UpdateShape();
+                Cols.Count = 1 + captions.Length;
             }
         }
 
@@ -120,7 +120,7 @@ namespace C1.Win.C1FlexGrid
         /// A cell's value; null empties it. Takes writes from any thread and shows them on the
         /// grid's own thread.
         /// </summary>
-        public object this[int row, int col]
+        public new object this[int row, int col]
         {
             get
             {
@@ -173,6 +173,9 @@ namespace C1.Win.C1FlexGrid
             for (int c = 0; c < columns; c++)
                 Columns[c].HeaderText = Convert.ToString(this[0, c + 1]);
             int rows = columns == 0 ? 0 : Rows.Count - 1;
+            // Clearing first is much quicker than removing the surplus rows one by one.
+            if (rows < RowCount)
+                base.Rows.Clear();
             if (RowCount != rows)
                 RowCount = rows;
             Invalidate();

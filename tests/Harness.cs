@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -55,6 +56,16 @@ namespace DWL3500PCSYNC.Tests
             Pump(400);
         }
 
+        /// <summary>
+        /// Closes the writer's end of the link, as a device that goes away.
+        /// </summary>
+        public void Hangup()
+        {
+            writer?.Dispose();
+            writer = null;
+            Pump(300);
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
@@ -88,31 +99,58 @@ namespace DWL3500PCSYNC.Tests
         }
 
         /// <summary>
-        /// Runs action, answering the modal window it opens with answer; returns that window's text
-        /// and caption.
+        /// Lets the program run until condition holds; fails after the given seconds.
         /// </summary>
-        public static string Modal(Action action, Action<Form> answer)
+        public static void WaitFor(Func<bool> condition, int seconds)
         {
-            string seen = null;
-            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(watch.Elapsed.TotalSeconds < seconds, "timed out");
+                Pump(50);
+            }
+        }
+
+        /// <summary>
+        /// Runs action, answering each modal window it opens, in turn, with the next answer;
+        /// returns what each window said (a message box's text, or another window's title).
+        /// </summary>
+        public static string[] Modal(Action action, params Action<Form>[] answers)
+        {
+            var seen = new List<string>();
+            Form last = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (modal == null)
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != last);
+                if (modal == null || seen.Count == answers.Length)
                     return;
-                timer.Stop();
-                seen = modal.Text + "|" + string.Join("|", Texts(modal));
-                answer(modal);
+                last = modal;
+                FieldInfo message = modal.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                seen.Add(message != null ? (string)message.GetValue(modal) : modal.Text);
+                answers[seen.Count - 1](modal);
             };
             timer.Start();
             action();
             timer.Dispose();
-            return seen;
+            return seen.ToArray();
         }
 
-        static string[] Texts(Control control)
+        public static void Close(Form modal)
         {
-            return control.Controls.Cast<Control>().SelectMany(c => new[] { c.Text }.Concat(Texts(c))).ToArray();
+            modal.Close();
+        }
+
+        /// <summary>
+        /// Answers the save dialog with a file name and its Save button.
+        /// </summary>
+        public static Action<Form> SaveAs(string path)
+        {
+            return dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().First(box => box.Text.EndsWith(".xls")).Text = path;
+                dialog.Controls.OfType<Button>().First(button => button.Text == "Save").PerformClick();
+            };
         }
 
         public void Dispose()
