@@ -125,28 +125,31 @@ namespace DWL3500PCSYNC
             return form != null && !form.IsDisposed;
         }
 
+        /// <summary>
+        /// One screen of each kind at a time: the open one comes to the front, a closed one opens anew.
+        /// </summary>
+        private static T ShowScreen<T>(T screen) where T : Form, new()
+        {
+            if (!IsOpen(screen))
+                screen = new T();
+            screen.Show();
+            screen.Activate();
+            return screen;
+        }
+
         private void button_single_Click(object sender, EventArgs e)
         {
-            if (!IsOpen(meterForm))
-                meterForm = new AngleMetering();
-            meterForm.Show();
-            meterForm.Activate();
+            meterForm = ShowScreen(meterForm);
         }
 
         private void button_dual_Click(object sender, EventArgs e)
         {
-            if (!IsOpen(dualForm))
-                dualForm = new DualAxisForm();
-            dualForm.Show();
-            dualForm.Activate();
+            dualForm = ShowScreen(dualForm);
         }
 
         private void button_logging_Click(object sender, EventArgs e)
         {
-            if (!IsOpen(angleForm))
-                angleForm = new AngleForm();
-            angleForm.Show();
-            angleForm.Activate();
+            angleForm = ShowScreen(angleForm);
         }
 
         private void DWL3500ParentForm_FormClosed(object sender, FormClosedEventArgs e)

@@ -22,11 +22,6 @@ namespace DWL3500PCSYNC.Tests
             return Device.Find<C1Gauge>(screen, gauge).Gauges[0];
         }
 
-        static bool Shown(Form screen, string name)
-        {
-            return Device.Find<Control>(screen, name).Visible;
-        }
-
         [Fact]
         public void Job06_LiveReading()
         {
@@ -40,15 +35,15 @@ namespace DWL3500PCSYNC.Tests
                 Assert.Equal("-34.921 mm/M", Device.Text(screen, "SingleMeterValue_x3"));
                 Assert.Equal(1.0, Dial(screen, "c1Gauge1").Value, 3);
                 Assert.Equal(-4.0, Dial(screen, "c1Gauge2").Value, 3);
-                Assert.True(Shown(screen, "arrow2") && Shown(screen, "arrow4"));
-                Assert.False(Shown(screen, "arrow1") || Shown(screen, "arrow3"));
+                Assert.True(Device.Shown(screen, "arrow2") && Device.Shown(screen, "arrow4"));
+                Assert.False(Device.Shown(screen, "arrow1") || Device.Shown(screen, "arrow3"));
 
                 Device.Find<RadioButton>(screen, "radioButton_inch").PerformClick();
                 device.Send("2,1,89500,92000,25,0,0");
                 Assert.Equal("-0.1047 In/FT", Device.Text(screen, "SingleMeterValue_x2"));
                 Assert.Equal("0.4190 In/FT", Device.Text(screen, "SingleMeterValue_x3"));
-                Assert.True(Shown(screen, "arrow1") && Shown(screen, "arrow3"));
-                Assert.False(Shown(screen, "arrow2") || Shown(screen, "arrow4"));
+                Assert.True(Device.Shown(screen, "arrow1") && Device.Shown(screen, "arrow3"));
+                Assert.False(Device.Shown(screen, "arrow2") || Device.Shown(screen, "arrow4"));
                 Device.Find<RadioButton>(screen, "radioButton_mrad").PerformClick();
                 device.Send("2,1,90500,88000,25,0,0");
                 Assert.Equal("8.727 Mrad", Device.Text(screen, "SingleMeterValue_x2"));
@@ -64,7 +59,7 @@ namespace DWL3500PCSYNC.Tests
 
                 device.Send("1,1,90500,88000,25,0,0");
                 Assert.Equal("Over Range! \nTurn device to 2-Axis Position", X(screen));
-                Assert.False(Shown(screen, "arrow1") || Shown(screen, "arrow2"));
+                Assert.False(Device.Shown(screen, "arrow1") || Device.Shown(screen, "arrow2"));
 
                 Device.Press(Device.Find<Control>(screen, "c1PictureBox3"));
                 Assert.True(screen.IsDisposed);
@@ -105,7 +100,7 @@ namespace DWL3500PCSYNC.Tests
 
                 Device.Press(atled);
                 Assert.False(atled.Value);
-                Assert.False(Shown(screen, "label2") || Shown(screen, "label3"));
+                Assert.False(Device.Shown(screen, "label2") || Device.Shown(screen, "label3"));
                 device.Send("2,1,91000,89000,25,0,0");
                 Assert.Equal("1.000°", X(screen));
             }
@@ -130,22 +125,22 @@ namespace DWL3500PCSYNC.Tests
                 Assert.StartsWith("Position 2:", Device.Text(screen, "label6"));
                 device.Send("2,1,90200,89600,25,0,0");
                 Device.Press(start);
-                Device.WaitFor(() => Shown(screen, "label4"), 30);
-                Assert.True(Shown(screen, "label5"));
-                Assert.False(Shown(screen, "groupBox3"));
+                Device.WaitFor(() => Device.Shown(screen, "label4"), 30);
+                Assert.True(Device.Shown(screen, "label5"));
+                Assert.False(Device.Shown(screen, "groupBox3"));
                 device.Send("2,1,90200,89600,25,0,0");
                 Assert.Equal("-0.100°", X(screen));
                 Assert.Equal("-0.100°", Y(screen));
 
                 Device.Press(absLED);
-                Assert.False(Shown(screen, "label4"));
+                Assert.False(Device.Shown(screen, "label4"));
                 device.Send("2,1,90200,89600,25,0,0");
                 Assert.Equal("0.200°", X(screen));
                 Device.Press(absLED);
                 Assert.StartsWith("Position 1:", Device.Text(screen, "label6"));
                 Assert.Equal("Start", start.Text);
                 Device.Press(Device.Find<Button>(screen, "button1"));
-                Assert.False(Shown(screen, "groupBox3") || absLED.Value);
+                Assert.False(Device.Shown(screen, "groupBox3") || absLED.Value);
             }
         }
     }

@@ -76,6 +76,11 @@ namespace DWL3500PCSYNC.Tests
             return Find<Control>(parent, name).Text;
         }
 
+        public static bool Shown(Control parent, string name)
+        {
+            return Find<Control>(parent, name).Visible;
+        }
+
         /// <summary>
         /// A user's click: buttons through PerformClick, other controls through their Click.
         /// </summary>

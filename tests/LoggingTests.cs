@@ -17,11 +17,6 @@ namespace DWL3500PCSYNC.Tests
             return Device.Find<C1FlexGrid>(screen, "excel_vblock2");
         }
 
-        static bool Shown(Form screen, string name)
-        {
-            return Device.Find<Control>(screen, name).Visible;
-        }
-
         /// <summary>
         /// Chooses the time unit, the number of samples and the time per capture, as a user does.
         /// </summary>
@@ -69,7 +64,7 @@ namespace DWL3500PCSYNC.Tests
 
                 device.Send("1,1,90500,88000,25,0,0");
                 Assert.Equal("Turn device to\n  Dual Axis Position", Device.Text(screen, "AngleXout"));
-                Assert.True(Shown(screen, "label1"));
+                Assert.True(Device.Shown(screen, "label1"));
 
                 Device.Find<RadioButton>(screen, "radioButton_mm").PerformClick();
                 device.Send("2,1,90500,88000,25,0,0");
@@ -252,7 +247,7 @@ namespace DWL3500PCSYNC.Tests
                 Assert.Equal("Y: 17.455 mm/M", Device.Text(screen, "AngleYout"));
 
                 Device.Press(atled);
-                Assert.False(Shown(screen, "label15") || Shown(screen, "label16"));
+                Assert.False(Device.Shown(screen, "label15") || Device.Shown(screen, "label16"));
                 device.Send("2,1,91000,89000,25,0,0");
                 Assert.Equal("X: 17.455 mm/M", Device.Text(screen, "AngleXout"));
             }
@@ -276,21 +271,21 @@ namespace DWL3500PCSYNC.Tests
                 Assert.Equal("Continue", start.Text);
                 device.Send("2,1,89900,89800,25,0,0");
                 Device.Press(start);
-                Device.WaitFor(() => Shown(screen, "label18"), 30);
-                Assert.True(Shown(screen, "label19"));
-                Assert.False(Shown(screen, "groupBox4"));
+                Device.WaitFor(() => Device.Shown(screen, "label18"), 30);
+                Assert.True(Device.Shown(screen, "label19"));
+                Assert.False(Device.Shown(screen, "groupBox4"));
                 device.Send("2,1,89900,89800,25,0,0");
                 Assert.Equal("X: -0.200 °", Device.Text(screen, "AngleXout"));
                 Assert.Equal("Y: 0.000 °", Device.Text(screen, "AngleYout"));
 
                 Device.Press(absLED);
-                Assert.False(Shown(screen, "label18"));
+                Assert.False(Device.Shown(screen, "label18"));
                 device.Send("2,1,89900,89800,25,0,0");
                 Assert.Equal("X: -0.100 °", Device.Text(screen, "AngleXout"));
                 Device.Press(absLED);
                 Assert.StartsWith("Position 1:", Device.Text(screen, "label17"));
                 Device.Press(Device.Find<Button>(screen, "button6"));
-                Assert.False(Shown(screen, "groupBox4") || absLED.Value);
+                Assert.False(Device.Shown(screen, "groupBox4") || absLED.Value);
             }
         }
 

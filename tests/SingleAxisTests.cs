@@ -22,11 +22,6 @@ namespace DWL3500PCSYNC.Tests
             return Device.Find<C1Gauge>(screen, "c1Gauge1").Gauges[0].Value;
         }
 
-        static bool Shown(Form screen, string name)
-        {
-            return Device.Find<Control>(screen, name).Visible;
-        }
-
         [Fact]
         public void Job03_LiveReading()
         {
@@ -39,15 +34,15 @@ namespace DWL3500PCSYNC.Tests
                 Assert.Equal("26.186 mm/M", Units(screen));
                 Assert.Equal(1.5, Pointer(screen), 3);
                 Assert.True(dial.Pointer.Visible);
-                Assert.True(Shown(screen, "arrow2"));
-                Assert.False(Shown(screen, "arrow1"));
+                Assert.True(Device.Shown(screen, "arrow2"));
+                Assert.False(Device.Shown(screen, "arrow1"));
                 Assert.True(Device.Find<Led>(screen, "Angleled").Value);
 
                 device.Send("1,1,88500,90000,25,0,0");
                 Assert.Equal("-1.500°", Digits(screen));
                 Assert.Equal("-26.186 mm/M", Units(screen));
-                Assert.True(Shown(screen, "arrow1"));
-                Assert.False(Shown(screen, "arrow2"));
+                Assert.True(Device.Shown(screen, "arrow1"));
+                Assert.False(Device.Shown(screen, "arrow2"));
 
                 Device.Find<RadioButton>(screen, "radioButton_inch").PerformClick();
                 device.Send("1,1,91500,90000,25,0,0");
@@ -71,7 +66,7 @@ namespace DWL3500PCSYNC.Tests
                 device.Send("1,1,111000,90000,25,0,0");
                 Assert.Equal("Over-range", Digits(screen));
                 Assert.False(dial.Pointer.Visible);
-                Assert.False(Shown(screen, "arrow1") || Shown(screen, "arrow2"));
+                Assert.False(Device.Shown(screen, "arrow1") || Device.Shown(screen, "arrow2"));
                 device.Send("1,1,110990,90000,25,0,0");
                 Assert.Equal("20.990°", Digits(screen));
 
@@ -121,14 +116,14 @@ namespace DWL3500PCSYNC.Tests
                 device.Send("1,1,91500,90000,25,0,0");
                 Device.Press(atled);
                 Assert.True(atled.Value);
-                Assert.True(Shown(screen, "label2"));
+                Assert.True(Device.Shown(screen, "label2"));
                 Assert.Equal("Ref.: 1.500°", Device.Text(screen, "label2"));
                 device.Send("1,1,92000,90000,25,0,0");
                 Assert.Equal("0.500°", Digits(screen));
 
                 Device.Press(atled);
                 Assert.False(atled.Value);
-                Assert.False(Shown(screen, "label2"));
+                Assert.False(Device.Shown(screen, "label2"));
                 device.Send("1,1,92000,90000,25,0,0");
                 Assert.Equal("2.000°", Digits(screen));
             }
@@ -145,7 +140,7 @@ namespace DWL3500PCSYNC.Tests
                 device.Send("1,1,90300,90000,25,0,0");
                 Device.Press(absLED);
                 Assert.True(absLED.Value);
-                Assert.True(Shown(screen, "groupBox3"));
+                Assert.True(Device.Shown(screen, "groupBox3"));
                 Assert.StartsWith("Position 1:", Device.Text(screen, "label4"));
 
                 // Cancelled after the first position, it starts again at position 1.
@@ -153,7 +148,7 @@ namespace DWL3500PCSYNC.Tests
                 Device.WaitFor(() => start.Enabled, 30);
                 Assert.StartsWith("Position 2:", Device.Text(screen, "label4"));
                 Device.Press(Device.Find<Button>(screen, "button1"));
-                Assert.False(Shown(screen, "groupBox3"));
+                Assert.False(Device.Shown(screen, "groupBox3"));
                 Assert.False(absLED.Value);
                 Device.Press(absLED);
                 Assert.StartsWith("Position 1:", Device.Text(screen, "label4"));
@@ -164,16 +159,16 @@ namespace DWL3500PCSYNC.Tests
                 Assert.Equal("Continue", start.Text);
                 device.Send("1,1,89900,90000,25,0,0");
                 Device.Press(start);
-                Device.WaitFor(() => Shown(screen, "label5"), 30);
+                Device.WaitFor(() => Device.Shown(screen, "label5"), 30);
                 Assert.Equal("Absolute Level On", Device.Text(screen, "label5"));
-                Assert.False(Shown(screen, "groupBox3"));
+                Assert.False(Device.Shown(screen, "groupBox3"));
                 device.Send("1,1,89900,90000,25,0,0");
                 Assert.Equal("-0.200°", Digits(screen));
                 device.Send("1,1,90300,90000,25,0,0");
                 Assert.Equal("0.200°", Digits(screen));
 
                 Device.Press(absLED);
-                Assert.False(Shown(screen, "label5"));
+                Assert.False(Device.Shown(screen, "label5"));
                 device.Send("1,1,90300,90000,25,0,0");
                 Assert.Equal("0.300°", Digits(screen));
             }
