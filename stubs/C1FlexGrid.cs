@@ -13,9 +13,9 @@ using NPOI.SS.UserModel;
 
 namespace C1.Win.C1FlexGrid
 {
-    public enum VisualStyle { Custom, System, Office2007Blue, Office2007Silver, Office2007Black }
+    public enum VisualStyle { Custom, Office2007Black }
 
-    public enum FileFormatEnum { TextComma, TextTab, TextCustom, Excel }
+    public enum FileFormatEnum { Excel }
 
     [Flags]
     public enum FileFlags { None = 0, IncludeFixedCells = 1 }
@@ -193,8 +193,6 @@ namespace C1.Win.C1FlexGrid
         /// </summary>
         public void SaveGrid(string fileName, FileFormatEnum format, FileFlags flags)
         {
-            if (format != FileFormatEnum.Excel)
-                throw new NotSupportedException("Only FileFormatEnum.Excel is written.");
             int first = (flags & FileFlags.IncludeFixedCells) != 0 ? 0 : 1;
             HSSFWorkbook workbook = new HSSFWorkbook();
             ISheet sheet = workbook.CreateSheet("Sheet1");

@@ -10,17 +10,17 @@ using System.Drawing.Drawing2D;
 
 namespace C1.Win.C1Gauge
 {
-    public enum C1GaugeBrushType { None, SolidColor, Gradient, Hatch, Texture }
+    public enum C1GaugeBrushType { SolidColor, Gradient }
 
-    public enum C1GaugeBorderStyle { Solid, Dash, Dot, DashDot, DashDotDot, None }
+    public enum C1GaugeBorderStyle { Solid, None }
 
-    public enum C1GaugeGradientDirection { Horizontal, Vertical, ForwardDiagonal, BackwardDiagonal, RadialInner, RadialOuter }
+    public enum C1GaugeGradientDirection { Horizontal, BackwardDiagonal, RadialInner, RadialOuter }
 
-    public enum C1GaugeGradientFalloff { None, Triangular, SigmaBell }
+    public enum C1GaugeGradientFalloff { None, Triangular }
 
     public enum C1GaugeAlignment { In, Center, Out }
 
-    public enum C1GaugePointerShape { Rectangle, Triangle, Custom }
+    public enum C1GaugePointerShape { Rectangle, Custom }
 
     public class C1GaugeBorder
     {

@@ -15,17 +15,17 @@ namespace NationalInstruments.UI
 
     public delegate void ActionEventHandler(object sender, ActionEventArgs e);
 
-    public enum LedStyle { Round, Round3D, Square, Square3D }
+    public enum LedStyle { Round3D }
 
-    public enum LedBlinkMode { None, BlinkWhenOn, BlinkWhileOn, BlinkWhenOff }
+    public enum LedBlinkMode { None, BlinkWhenOn, BlinkWhileOn }
 
-    public enum BooleanInteractionMode { SwitchWhenPressed, SwitchWhenReleased, SwitchUntilReleased, Indicator }
+    public enum BooleanInteractionMode { SwitchWhenPressed, Indicator }
 
-    public enum ColorPrecedence { UserDefinedColor, ThemeColor }
+    public enum ColorPrecedence { UserDefinedColor }
 
-    public enum SwitchStyle { HorizontalSlide, HorizontalSlide3D, VerticalSlide, VerticalSlide3D }
+    public enum SwitchStyle { HorizontalSlide3D }
 
-    public enum AxisMode { Fixed, AutoScaleLoose, AutoScaleExact, StripChart, ScopeChart }
+    public enum AxisMode { Fixed, StripChart }
 
     [Flags]
     public enum GraphInteractionModes
@@ -43,21 +43,13 @@ namespace NationalInstruments.UI
 
     public class DateTimeFormatMode
     {
-        readonly string format;
-
-        DateTimeFormatMode(string format)
+        DateTimeFormatMode()
         {
-            this.format = format;
         }
 
         public static DateTimeFormatMode CreateLongTimeMode()
         {
-            return new DateTimeFormatMode("T");
-        }
-
-        public override string ToString()
-        {
-            return format;
+            return new DateTimeFormatMode();
         }
     }
 
@@ -272,7 +264,7 @@ namespace NationalInstruments.UI.WindowsForms
         protected override void OnValueChanged()
         {
             blinkDark = false;
-            blinkTimer.Enabled = Value && blinkMode != LedBlinkMode.None && blinkMode != LedBlinkMode.BlinkWhenOff;
+            blinkTimer.Enabled = Value && blinkMode != LedBlinkMode.None;
         }
 
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
