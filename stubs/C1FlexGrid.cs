@@ -5,7 +5,6 @@
 // in virtual mode, so a grid of 56000 rows opens promptly; SaveGrid writes an .xls through NPOI.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
@@ -20,59 +19,50 @@ namespace C1.Win.C1FlexGrid
     [Flags]
     public enum FileFlags { None = 0, IncludeFixedCells = 1 }
 
-    public class RowCollection
+    /// <summary>
+    /// The count of rows or columns, the fixed one included; a change reshapes the grid.
+    /// </summary>
+    public abstract class RowColCollection
     {
-        readonly C1FlexGrid grid;
         int count = 1;
 
-        internal RowCollection(C1FlexGrid grid)
+        internal RowColCollection(C1FlexGrid grid)
         {
-            this.grid = grid;
+            Grid = grid;
         }
 
-        public int DefaultSize
-        {
-            get { return grid.RowTemplate.Height; }
-            set { grid.RowTemplate.Height = value; }
-        }
+        internal C1FlexGrid Grid { get; private set; }
 
-        public int MaxSize { get; set; }
-
-        /// <summary>
-        /// All rows, the fixed header row included.
-        /// </summary>
         public int Count
         {
             get { return count; }
             set
             {
                 count = Math.Max(1, value);
-                grid.UpdateShape();
+                Grid.UpdateShape();
             }
         }
     }
 
-    public class ColumnCollection
+    public class RowCollection : RowColCollection
     {
-        readonly C1FlexGrid grid;
-        int count = 1;
-
-        internal ColumnCollection(C1FlexGrid grid)
+        internal RowCollection(C1FlexGrid grid) : base(grid)
         {
-            this.grid = grid;
         }
 
-        /// <summary>
-        /// All columns, the fixed column included.
-        /// </summary>
-        public int Count
+        public int DefaultSize
         {
-            get { return count; }
-            set
-            {
-                count = Math.Max(1, value);
-                grid.UpdateShape();
-            }
+            get { return Grid.RowTemplate.Height; }
+            set { Grid.RowTemplate.Height = value; }
+        }
+
+        public int MaxSize { get; set; }
+    }
+
+    public class ColumnCollection : RowColCollection
+    {
+        internal ColumnCollection(C1FlexGrid grid) : base(grid)
+        {
         }
     }
 
