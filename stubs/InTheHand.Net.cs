@@ -69,14 +69,16 @@ namespace InTheHand.Net.Sockets
         }
 
         /// <summary>
-        /// Opens the link for reading. A FIFO waits here until its writer opens it.
+        /// Opens the link for reading. A FIFO waits here until its writer opens it. The stream is
+        /// unbuffered, so a read returns what has come, as a socket's does, and no line is held
+        /// back until more arrive.
         /// </summary>
         public Stream GetStream()
         {
             if (link == null)
                 throw new InvalidOperationException("The client is not connected.");
             if (stream == null)
-                stream = new FileStream(link, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                stream = new FileStream(link, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
             return stream;
         }
 
