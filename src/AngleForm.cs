@@ -144,22 +144,22 @@ namespace DWL3500PCSYNC
             comboBox1.Items.Add("Millisecond(ms)");
         }
         /// <summary>
-        /// Despite its name, this truncates toward zero to 3 decimals, because step &gt;&gt; 1 is
-        /// 0. For example, 1.2349 becomes 1.234 and -1.2349 becomes -1.234.
+        /// Rounds to the nearest thousandth, halves away from zero. For example, 1.2349 becomes
+        /// 1.235 and -1.2341 becomes -1.234.
         /// </summary>
         private float RoundOff(float value)
         {
             int step = 1;
             if (value < 0) //Negative
             {
-                value = (int)(value * 1000);//make variable value to integer
+                value = (float)Math.Round(value * 1000, MidpointRounding.AwayFromZero);//make variable value to integer
                 value -= (step >> 1);
                 value = (int)(value / step) * step;
                 value /= 1000;
             }
             else
             {
-                value = (int)(value * 1000);//make variable value to integer
+                value = (float)Math.Round(value * 1000, MidpointRounding.AwayFromZero);//make variable value to integer
                 value += (step >> 1);
                 value = (int)(value / step) * step;
                 value /= 1000;
@@ -501,12 +501,13 @@ namespace DWL3500PCSYNC
 
                 }
             }
-            // Counters go back to the first row and the first sample, so the next Start counts
-            // samples from zero.
+            // Counters go back to the first row of the first block and the first sample, so the
+            // next Start counts samples from zero.
             h = 1;
             j = 1;
             instant_j = 0;
             number_of_sample = 0;
+            k = 0;
 
 
         }

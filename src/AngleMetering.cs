@@ -121,11 +121,12 @@ namespace DWL3500PCSYNC
                 {
                     Angleled.Enabled = true;
                     Angleled.Value = true;
+                    timercount = 0;
                 }
                 else
                 {
-                    // timercount is never reset. The LED goes off on each 3000th stable sample
-                    // counted since the form opened, not after 3000 stable samples in a row.
+                    // timercount restarts on each movement, so the LED goes off after 3000
+                    // stable samples in a row.
                     durationadd = 10;
                     timercount++;
                     remainder = timercount % (durationadd * 300);

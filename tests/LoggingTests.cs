@@ -254,6 +254,19 @@ namespace DWL3500PCSYNC.Tests
         }
 
         [Fact]
+        public void AlternateZeroRoundsToTheNearestThousandth()
+        {
+            using (var device = new Device())
+            {
+                var screen = device.Open<AngleForm>("button_logging");
+                device.Send("2,1,90300,90300,25,0,0");
+                Device.Press(Device.Find<Led>(screen, "atled"));
+                device.Send("2,1,90400,90400,25,0,0");
+                Assert.Equal("X: 0.100 °", Device.Text(screen, "AngleXout"));
+            }
+        }
+
+        [Fact]
         public void Job14_AbsoluteLevel()
         {
             using (var device = new Device())

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1Gauge;
 using NationalInstruments.UI.WindowsForms;
@@ -103,6 +104,20 @@ namespace DWL3500PCSYNC.Tests
                 Assert.False(led.Value);
                 device.Send("1,1,90010,90000,25,0,0");
                 Assert.True(led.Value);
+            }
+        }
+
+        [Fact]
+        public void MovementLedStaysOnUntil3000StableSamplesInARow()
+        {
+            using (var device = new Device())
+            {
+                var screen = device.Open<AngleMetering>("button_single");
+                var lines = Enumerable.Repeat("1,1,91500,90000,25,0,0", 2999).Concat(Enumerable.Repeat("1,1,91600,90000,25,0,0", 3));
+                device.Send(lines.ToArray());
+                Device.WaitFor(() => Pointer(screen) > 1.55, 60);
+                Device.Pump(300);
+                Assert.True(Device.Find<Led>(screen, "Angleled").Value);
             }
         }
 
