@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -70,6 +71,7 @@ namespace C1.Win.C1FlexGrid
     {
         readonly Dictionary<long, object> cells = new Dictionary<long, object>();
         string[] captions = new string[0];
+        int repaintQueued;
 
         public C1FlexGrid()
         {
@@ -133,24 +135,29 @@ namespace C1.Win.C1FlexGrid
                     else
                         cells[Key(row, col)] = value;
                 }
-                if (InvokeRequired)
+                if (row != 0 && col != 0)
+                {
+                    // One repaint, queued on the grid's thread, shows every write made before it
+                    // runs: repainting cell by cell is slow on a grid of many rows.
+                    if (IsHandleCreated && Interlocked.Exchange(ref repaintQueued, 1) == 0)
+                        BeginInvoke(new Action(Repaint));
+                }
+                else if (InvokeRequired)
                 {
                     if (IsHandleCreated)
-                        BeginInvoke(new Action<int, int>(ShowCell), row, col);
+                        BeginInvoke(new Action(UpdateShape));
                 }
                 else
                 {
-                    ShowCell(row, col);
+                    UpdateShape();
                 }
             }
         }
 
-        void ShowCell(int row, int col)
+        void Repaint()
         {
-            if (row == 0 || col == 0)
-                UpdateShape();
-            else if (row - 1 < RowCount && col - 1 < ColumnCount)
-                InvalidateCell(col - 1, row - 1);
+            Interlocked.Exchange(ref repaintQueued, 0);
+            Invalidate();
         }
 
         internal void UpdateShape()
