@@ -741,6 +741,9 @@ namespace DWL3500PCSYNC
             }
             else
             {
+                // A reading under way stops, and the next calibration begins at position 1.
+                abs_timer.Enabled = false;
+                this.get_front = false;
                 absLED.Value = false;
                 abs.Checked = false;
 

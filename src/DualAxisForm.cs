@@ -611,7 +611,10 @@ namespace DWL3500PCSYNC
             else
             {
                 // Clearing abs runs abs_CheckedChanged. That stops the offsets from being applied
-                // and hides the "Absolute Level On" labels.
+                // and hides the "Absolute Level On" labels. A reading under way stops, and the next
+                // calibration begins at the first phase.
+                abs_timer.Enabled = false;
+                get_front = false;
                 this.absLED.Value = false;
                 abs.Checked = false;
             }
