@@ -502,12 +502,13 @@ namespace DWL3500PCSYNC
                 }
             }
             // Counters go back to the first row of the first block and the first sample, so the
-            // next Start counts samples from zero.
+            // next Start counts samples from zero, also after a Stop.
             h = 1;
             j = 1;
             instant_j = 0;
             number_of_sample = 0;
             k = 0;
+            stop_button = false;
 
 
         }
@@ -542,6 +543,11 @@ namespace DWL3500PCSYNC
 
         private void button_save_Click(object sender, EventArgs e)
         {
+            // Saving during a capture stops it as Stop does, so the next Start resumes it.
+            if (StartToCapture == true)
+            {
+                button_stop_Click(sender, e);
+            }
             button_save.Enabled = false;
             StartToCapture = false;
             button_start.Enabled = true;
@@ -879,6 +885,9 @@ namespace DWL3500PCSYNC
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
+            // The worker converts into its own variables, so the display's values, which the
+            // reference labels show, are not overwritten by the logged ones.
+            double angleconvert_x, angleconvert_y, OnDispVal, OnDispVal2;
             target_time = System.DateTime.Now + Interval_fixed;
             // Polls without sleeping: each pass recomputes the time left and acts only when the
             // deadline is due, so one core stays busy for the whole capture.
@@ -939,10 +948,10 @@ namespace DWL3500PCSYNC
                                     if (j % 55999 == 0)
                                     {
 
-                                        excel_vblock2[j, fixed_col_row + (k * 4)] = ">>";
-                                        excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = ">>";
-                                        excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = ">>";
-                                        excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = ">>";
+                                        update_cell_invoke(j, fixed_col_row + (k * 4), ">>");
+                                        update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), ">>");
+                                        update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), ">>");
+                                        update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), ">>");
                                         k++;
                                         j = 0;
                                     }
@@ -950,7 +959,7 @@ namespace DWL3500PCSYNC
                                     {
                                         // The first column of the block holds the row number
                                         // within that block.
-                                        excel_vblock2[j, fixed_col_row + (k * 4)] = j;
+                                        update_cell_invoke(j, fixed_col_row + (k * 4), j);
                                         // Logged values outside ±10 on either axis are written as
                                         // "Over Range" in both angle columns.
                                         if (Math.Abs(RealAngleX_save) <= 10 && Math.Abs(RealAngleY_save) <= 10)
@@ -1009,8 +1018,8 @@ namespace DWL3500PCSYNC
                                             }
                                             if (radioButton_inch.Checked == true)  ////INCH AND FEET//////
                                             {
-                                                angleconvert_x = RealAngleX;
-                                                angleconvert_y = RealAngleY;
+                                                angleconvert_x = RealAngleX_save;
+                                                angleconvert_y = RealAngleY_save;
                                                 angleconvert_x = (float)(Math.Tan(angleconvert_x / 180 * 3.141592653589793));
                                                 angleconvert_y = (float)(Math.Tan(angleconvert_y / 180 * 3.141592653589793));
 
@@ -1022,22 +1031,22 @@ namespace DWL3500PCSYNC
                                                 // its time are still written.
                                                 if (stand == false)
                                                 {
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = angleconvert_x.ToString("N4") + " In/FT";
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = angleconvert_y.ToString("N4") + " In/FT";
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), angleconvert_x.ToString("N4") + " In/FT");
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), angleconvert_y.ToString("N4") + " In/FT");
 
                                                 }
                                                 else
                                                 {
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = "N.A.";
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = "N.A.";
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "N.A.");
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "N.A.");
 
                                                 }
 
                                             }
                                             else if (radioButton_mm.Checked == true)   ////mm/m///
                                             {
-                                                angleconvert_x = RealAngleX;
-                                                angleconvert_y = RealAngleY;
+                                                angleconvert_x = RealAngleX_save;
+                                                angleconvert_y = RealAngleY_save;
                                                 angleconvert_x = (float)(Math.Tan(angleconvert_x / 180 * 3.141592653589793));
                                                 angleconvert_y = (float)(Math.Tan(angleconvert_y / 180 * 3.141592653589793));
                                                 angleconvert_x *= 1000; //Convert to mm/m
@@ -1047,52 +1056,52 @@ namespace DWL3500PCSYNC
 
                                                 if (stand == false)
                                                 {
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = angleconvert_x.ToString("N3") + " mm/M";
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = angleconvert_y.ToString("N3") + " mm/M";
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), angleconvert_x.ToString("N3") + " mm/M");
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), angleconvert_y.ToString("N3") + " mm/M");
 
                                                 }
                                                 else
                                                 {
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = "N.A.";
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = "N.A.";
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "N.A.");
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "N.A.");
                                                 }
                                             }
                                             else if (radioButton_mrad.Checked == true)   ////Milliradian////
                                             {
-                                                angleconvert_x = RealAngleX;
-                                                angleconvert_y = RealAngleY;
+                                                angleconvert_x = RealAngleX_save;
+                                                angleconvert_y = RealAngleY_save;
                                                 angleconvert_x *= 17.4532925; //Convert to Milliradian
                                                 angleconvert_y *= 17.4532925;
                                                 if (stand == false)
                                                 {
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = angleconvert_x.ToString("N3") + " Mrad";
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = angleconvert_y.ToString("N3") + " Mrad";
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), angleconvert_x.ToString("N3") + " Mrad");
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), angleconvert_y.ToString("N3") + " Mrad");
 
                                                 }
                                                 else
                                                 {
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = "N.A.";
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = "N.A.";
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "N.A.");
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "N.A.");
 
                                                 }
 
                                             }
                                             else if (radioButton_mil.Checked == true)   ////Milliradian///
                                             {
-                                                angleconvert_x = RealAngleX;
-                                                angleconvert_y = RealAngleY;
+                                                angleconvert_x = RealAngleX_save;
+                                                angleconvert_y = RealAngleY_save;
                                                 angleconvert_x *= 17.777778; //Convert to Milliradian
                                                 angleconvert_y *= 17.777778;
                                                 if (stand == false)
                                                 {
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = angleconvert_x.ToString("N3") + " mil";
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = angleconvert_y.ToString("N3") + " mil";
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), angleconvert_x.ToString("N3") + " mil");
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), angleconvert_y.ToString("N3") + " mil");
 
                                                 }
                                                 else
                                                 {
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = "N.A.";
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = "N.A.";
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "N.A.");
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "N.A.");
 
                                                 }
                                             }
@@ -1102,14 +1111,14 @@ namespace DWL3500PCSYNC
                                                 if (stand == false)
                                                 {
 
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = RealAngleX_save.ToString("N3") + "°";
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = RealAngleY_save.ToString("N3") + "°";
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), RealAngleX_save.ToString("N3") + "°");
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), RealAngleY_save.ToString("N3") + "°");
 
                                                 }
                                                 else
                                                 {
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = "N.A.";
-                                                    excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = "N.A.";
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "N.A.");
+                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "N.A.");
 
                                                 }
                                             }
@@ -1117,20 +1126,20 @@ namespace DWL3500PCSYNC
 
                                         else
                                         {
-                                            excel_vblock2[j, fixed_col_row + fixed_col_row + (k * 4)] = "Over Range";
-                                            excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = "Over Range";
+                                            update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "Over Range");
+                                            update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "Over Range");
                                         }
                                         // Seconds mode writes whole seconds. Millisecond mode adds
                                         // two fractional digits (hundredths), which are placed
                                         // before the AM/PM designator.
                                         if (ms == false)
                                         {
-                                            excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = DateTime.Now.ToString("yyyy.MM.dd HH:mm:sstt");
+                                            update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), DateTime.Now.ToString("yyyy.MM.dd HH:mm:sstt"));
 
                                         }
                                         else if (ms == true)
                                         {
-                                            excel_vblock2[j, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (k * 4)] = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss.fftt");
+                                            update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss.fftt"));
                                         }
                                     }
                                     j++;
@@ -1165,6 +1174,14 @@ namespace DWL3500PCSYNC
             else update_button();
         }
         internal delegate void update_button_Delegate();
+        /// <summary>
+        /// The grid belongs to the UI thread, so the worker's writes to it are run there.
+        /// </summary>
+        private void update_cell_invoke(int row, int col, object value)
+        {
+            if (this.InvokeRequired) this.Invoke(new Action(() => excel_vblock2[row, col] = value));
+            else excel_vblock2[row, col] = value;
+        }
         /// <summary>
         /// Restores the idle button state and stops the worker once all samples are logged.
         /// </summary>

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using NationalInstruments.UI.WindowsForms;
@@ -94,6 +95,15 @@ namespace DWL3500PCSYNC.Tests
                 }
                 Assert.Null(grid[4, 1]);
                 Assert.Equal("Index", grid[0, 1]);
+
+                // A reading that the display has not shown yet is logged in the chosen unit.
+                Device.Find<RadioButton>(screen, "radioButton_mm").PerformClick();
+                Choose(screen, "Second(s)", 1, 1);
+                Capture(screen);
+                screen.ChildAngleChannelX = 91000;
+                Thread.Sleep(1500);
+                Device.WaitFor(() => Idle(screen), 5);
+                Assert.Equal("17.455 mm/M", grid[4, 2]);
             }
         }
 
@@ -162,6 +172,17 @@ namespace DWL3500PCSYNC.Tests
                 Device.WaitFor(() => Idle(screen), 5);
                 Assert.Equal(1, grid[1, 1]);
                 Assert.Null(grid[2, 1]);
+
+                // Cleared after a Stop, the next Start is a new capture.
+                Choose(screen, "Second(s)", 3, 1);
+                Capture(screen);
+                Device.WaitFor(() => grid[2, 1] != null, 5);
+                Device.Press(Device.Find<Button>(screen, "button_stop"));
+                Device.Press(Device.Find<Button>(screen, "button_clear"));
+                Choose(screen, "Millisecond(ms)", 2, 10);
+                Capture(screen);
+                Device.WaitFor(() => Idle(screen), 5);
+                Assert.Equal(new object[] { 1, 2 }, new[] { grid[1, 1], grid[2, 1] });
             }
         }
 
@@ -193,6 +214,18 @@ namespace DWL3500PCSYNC.Tests
                 Device.WaitFor(() => Idle(screen), 5);
                 said = Device.Modal(() => Device.Press(save), Device.SaveAs(Path.Combine(device.Folder, "missing", "log.xls")), Device.Close);
                 Assert.StartsWith("Error!Data unable to save.", said[1]);
+
+                // Saving during a capture stops it; Start then logs the rest of it.
+                Device.Press(Device.Find<Button>(screen, "button_clear"));
+                Choose(screen, "Second(s)", 3, 1);
+                Capture(screen);
+                Device.WaitFor(() => Grid(screen)[1, 1] != null, 5);
+                Device.Modal(() => Device.Press(save), Device.Close);
+                Device.Pump(2500);
+                Capture(screen);
+                Device.WaitFor(() => Idle(screen), 5);
+                Assert.Equal(3, Grid(screen)[3, 1]);
+                Assert.Equal(5, Grid(screen).Rows.Count);
             }
         }
 
