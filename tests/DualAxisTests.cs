@@ -125,14 +125,7 @@ namespace DWL3500PCSYNC.Tests
                 Assert.StartsWith("Position 2:", Device.Text(screen, "label6"));
 
                 // Turned off during a reading, the reading stops and the next one is position 1.
-                Device.Press(start);
-                Device.Press(absLED);
-                Device.Pump(1500);
-                Assert.Equal(0, Device.Find<ProgressBar>(screen, "progressBar1").Value);
-                Device.Press(absLED);
-                Device.Press(start);
-                Device.WaitFor(() => start.Enabled, 30);
-                Assert.StartsWith("Position 2:", Device.Text(screen, "label6"));
+                Device.AbsoluteOffDuringReading(screen, start, absLED, "label6");
                 device.Send("2,1,90200,89600,25,0,0");
                 Device.Press(start);
                 Device.WaitFor(() => Device.Shown(screen, "label4"), 30);

@@ -93,6 +93,22 @@ namespace DWL3500PCSYNC.Tests
             Pump(50);
         }
 
+        /// <summary>
+        /// The absolute level's LED turned off during a calibration reading and on again: the
+        /// reading stops, and the next one, from position 1, leads on to position 2.
+        /// </summary>
+        public static void AbsoluteOffDuringReading(Form screen, Button start, Control absLED, string label)
+        {
+            Press(start);
+            Press(absLED);
+            Pump(1500);
+            Assert.Equal(0, Find<ProgressBar>(screen, "progressBar1").Value);
+            Press(absLED);
+            Press(start);
+            WaitFor(() => start.Enabled, 30);
+            Assert.StartsWith("Position 2:", Text(screen, label));
+        }
+
         public static void Pump(int milliseconds)
         {
             Stopwatch watch = Stopwatch.StartNew();
