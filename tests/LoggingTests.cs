@@ -1,6 +1,8 @@
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
@@ -28,8 +30,13 @@ namespace DWL3500PCSYNC.Tests
             Device.Find<NumericUpDown>(screen, "durationinput").Value = duration;
         }
 
+        /// <summary>
+        /// Presses Start once the last capture's worker has left, as a user's next press comes.
+        /// </summary>
         static void Capture(Form screen)
         {
+            var worker = (BackgroundWorker)typeof(AngleForm).GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+            Device.WaitFor(() => !worker.IsBusy, 5);
             Device.Press(Device.Find<Button>(screen, "button_start"));
         }
 
