@@ -168,15 +168,16 @@ namespace DWL3500PCSYNC
         }
         /// <summary>
         /// A new Font is built only when the size differs, so the timer does not allocate a font on
-        /// every tick.
+        /// every tick. The font it replaces is disposed.
         /// </summary>
         public static Font ChangeFontSize(Font font, int fontSize)
         {
             if (font.Size != fontSize)
             {
                 
-               
+                Font replaced = font;
                 font = new Font(font.Name, fontSize, font.Style, font.Unit, font.GdiCharSet, font.GdiVerticalFont);
+                replaced.Dispose();
             }
             return font;
         }

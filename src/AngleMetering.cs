@@ -145,14 +145,17 @@ namespace DWL3500PCSYNC
         }
         /// <summary>
         /// Returns the same instance when the size already matches. The timer calls this every
-        /// tick, so a new Font is built only when the size actually changes.
+        /// tick, so a new Font is built only when the size actually changes, and the font it
+        /// replaces is disposed.
         /// </summary>
         public static Font ChangeFontSize(Font font, int fontSize)
         {
             if (font.Size != fontSize)
             {
+                       Font replaced = font;
                        font = new Font(font.Name, fontSize, font.Style,
                                 font.Unit, font.GdiCharSet, font.GdiVerticalFont);
+                       replaced.Dispose();
             }
             return font;
         }

@@ -61,11 +61,14 @@ namespace DWL3500PCSYNC
         public static Font ChangeFontSize(Font font, int fontSize)
         {
             // The same Font instance is returned when the size already matches. Calling this on
-            // every tick then allocates a new Font only when the size actually changes.
+            // every tick then allocates a new Font only when the size actually changes, and the
+            // font it replaces is disposed.
             float fSize = font.Size;
             if (fSize != fontSize)
             {
+                Font replaced = font;
                 font = new Font(font.Name, fontSize, font.Style, font.Unit, font.GdiCharSet, font.GdiVerticalFont);
+                replaced.Dispose();
             }
             return font;
 
