@@ -30,7 +30,7 @@ namespace DWL3500PCSYNC
         /// <summary>
         /// Set by the parent while the device is in the position where both axes cannot be shown.
         /// </summary>
-        public bool ChildAngleAtand
+        public bool ChildAngleStand
         {
             set { stand = value; }
 

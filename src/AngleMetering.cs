@@ -19,7 +19,7 @@ namespace DWL3500PCSYNC
         float SingleMeter_X =0;
         float SingleMeter_Container = 0;
         float SingleMeter_Compare = 0;
-        int Quarant;
+        int Quadrant;
         bool Stand;
         double OnDispVal;
         static float usb_x;
@@ -31,10 +31,10 @@ namespace DWL3500PCSYNC
         /// </summary>
         const int countdown = 25;
         /// <summary>
-        /// Quarant and Stand are write-only and must be set by the owner. The default Quarant of 0
+        /// Quadrant and Stand are write-only and must be set by the owner. The default Quadrant of 0
         /// means no clamping in ChildMeter.
         /// </summary>
-        public int ChildMeter_Quarant{set{Quarant = value;}}
+        public int ChildMeter_Quadrant{set{Quadrant = value;}}
         public bool ChildMeter_Stand { set { Stand = value; } }
         TimeSpan wait = new TimeSpan(0, 0, countdown);
         System.DateTime start;
@@ -66,9 +66,9 @@ namespace DWL3500PCSYNC
                 {
                     SingleMeter_X = (meter_value - 90000) / 1000f;
                 }
-                // For Quarant 3 or 4, readings between 89.99 and 350 are pinned to 90. For 7 or 8,
-                // anything above 89.99 becomes -90. Other Quarant values pass through unchanged.
-                switch (Quarant)
+                // For Quadrant 3 or 4, readings between 89.99 and 350 are pinned to 90. For 7 or 8,
+                // anything above 89.99 becomes -90. Other Quadrant values pass through unchanged.
+                switch (Quadrant)
                 {
                     case 3:
                     case 4:

@@ -101,7 +101,7 @@ namespace DWL3500PCSYNC
 
             if (IsOpen(meterForm))
             {
-                meterForm.ChildMeter_Quarant = quadrant;
+                meterForm.ChildMeter_Quadrant = quadrant;
                 meterForm.ChildMeter_Stand = stand == 1;
                 meterForm.ChildMeter = x;
             }
@@ -113,7 +113,7 @@ namespace DWL3500PCSYNC
             }
             if (IsOpen(angleForm))
             {
-                angleForm.ChildAngleAtand = stand != 2;
+                angleForm.ChildAngleStand = stand != 2;
                 angleForm.ChildAngleChannelX = x;
                 angleForm.ChildAngleChannelY = y;
                 angleForm.ChildAngleTempC = temperature;
