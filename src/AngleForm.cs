@@ -90,8 +90,8 @@ namespace DWL3500PCSYNC
 
         //Abs Function variable//
         private bool get_front = false;
-        private float usb_x = 0.0f;
-        private float usb_y = 0.0f;
+        private float alt_ref_x = 0.0f;
+        private float alt_ref_y = 0.0f;
         private const int countdown = 25;
         private System.DateTime start, target;
         private System.TimeSpan diff;
@@ -226,8 +226,8 @@ namespace DWL3500PCSYNC
                 {
                     // Alternate Zero: the reading captured when alt was checked is subtracted
                     // before rounding and range checks.
-                    RealAngleX -= usb_x;
-                    RealAngleY -= usb_y;
+                    RealAngleX -= alt_ref_x;
+                    RealAngleY -= alt_ref_y;
                 }
 
                 if (absolute_yes == true)  //FOR ABS FUNCTION
@@ -665,8 +665,8 @@ namespace DWL3500PCSYNC
             {
                 // The reference is the value on screen at the moment of checking. The display and
                 // the log subtract it from then on.
-                usb_x = RealAngleX;  //NEW VERSION
-                usb_y = RealAngleY;  //NEW VERSION
+                alt_ref_x = RealAngleX;
+                alt_ref_y = RealAngleY;
                 atled.Enabled = true;
                 atled.Value = true;
                 label15.Visible = true;
@@ -921,8 +921,8 @@ namespace DWL3500PCSYNC
 
                             if (alt.Checked == true)  // ALT FUNCTION
                             {
-                                RealAngleX_save -= usb_x;
-                                RealAngleY_save -= usb_y;
+                                RealAngleX_save -= alt_ref_x;
+                                RealAngleY_save -= alt_ref_y;
                             }
 
                             if (absolute_yes == true)  //FOR ABS FUNCTION

@@ -22,7 +22,7 @@ namespace DWL3500PCSYNC
         int Quadrant;
         bool Stand;
         double OnDispVal;
-        static float usb_x;
+        static float alt_ref_x;
         int timercount;
         int remainder;
         int durationadd;
@@ -102,7 +102,7 @@ namespace DWL3500PCSYNC
                 // real_value below keeps both, so calibration readings taken with alt on include
                 // the reference.
                 if (alt.Checked == true)
-                    SingleMeter_X = SingleMeter_X - usb_x;
+                    SingleMeter_X = SingleMeter_X - alt_ref_x;
 
                 // Half the sum of the two reversal readings is the zero error. Example: front 0.30
                 // and back -0.10 give abs_offset 0.20, so 0.10 is subtracted and the two positions
@@ -429,10 +429,10 @@ namespace DWL3500PCSYNC
             {
                 // Captures the displayed value at the moment of checking. Because alt was off
                 // until now, no earlier reference is in it, but an active absolute offset is.
-                // usb_x is static, so the reference is shared by every instance of this form.
-                usb_x = SingleMeter_X;
+                // alt_ref_x is static, so the reference is shared by every instance of this form.
+                alt_ref_x = SingleMeter_X;
                 label2.Visible = true;
-                label2.Text = "Ref.: " + usb_x.ToString("N3") + "°";
+                label2.Text = "Ref.: " + alt_ref_x.ToString("N3") + "°";
             }
             else
                 label2.Visible = false;

@@ -144,8 +144,8 @@ namespace DWL3500PCSYNC
                     // reference is taken from Dual_X, which already had the absolute correction
                     // applied, so the two corrections together leave only the change since the
                     // reference was set.
-                    Dual_X = Dual_X - usb_x;  //Ref readings minus that of received reading.
-                    Dual_Y = Dual_Y - usb_y;
+                    Dual_X = Dual_X - alt_ref_x;  //Ref readings minus that of received reading.
+                    Dual_Y = Dual_Y - alt_ref_y;
                 }
                 if (absolute_yes)
                 {
@@ -392,8 +392,8 @@ namespace DWL3500PCSYNC
         /// Because these are static, the reference is shared by every open DualAxisForm. A
         /// reference set in one window applies in all of them.
         /// </summary>
-        static float usb_x;
-        static float usb_y;
+        static float alt_ref_x;
+        static float alt_ref_y;
 
         const int countdown = 25;
         DateTime start;
@@ -417,14 +417,14 @@ namespace DWL3500PCSYNC
             {
                 // The reference is the last displayed value. Once alt is on, that value reads as 0
                 // on the following ticks.
-                usb_x = Dual_X;
-                usb_y = Dual_Y;
+                alt_ref_x = Dual_X;
+                alt_ref_y = Dual_Y;
                 atled.Enabled = true;
                 atled.Value = true;
                 label2.Visible = true;
                 label3.Visible = true;
-                label2.Text = "Ref.: " + usb_x.ToString("N3") + "°";
-                label3.Text = "Ref.: " + usb_y.ToString("N3") + "°";
+                label2.Text = "Ref.: " + alt_ref_x.ToString("N3") + "°";
+                label3.Text = "Ref.: " + alt_ref_y.ToString("N3") + "°";
             }
             else     //if alt is off, then switch off the LED and set label false
             {
