@@ -68,8 +68,8 @@ namespace DWL3500PCSYNC
         /// Row index inside the current grid block, starting at 1. The worker resets it to 0 at a
         /// block end.
         /// </summary>
-        private int j = 1;
-        private int instant_j = 0;
+        private int block_row = 1;
+        private int instant_block_row = 0;
         private bool stand = false;
         private float RealAngleX = 0.0f;
         private float RealAngleY = 0.0f;
@@ -107,18 +107,18 @@ namespace DWL3500PCSYNC
         private System.TimeSpan Interval_fixed;
         bool absolute_yes = false;
         private System.DateTime put_graph_time;
-        private System.DateTime put3_graph_time;
-        private System.DateTime put4_graph_time;
+        private System.DateTime put_x_graph_time;
+        private System.DateTime put_y_graph_time;
         private System.DateTime target_put_graph_time;
         /// <summary>
-        /// Count of samples taken in this run, starting at 1. Logging continues while it is at most
-        /// number_of_sample.
+        /// Number of the next sample in this run, starting at 1. Logging continues while it is at
+        /// most number_of_sample.
         /// </summary>
-        private long h = 1;
+        private long next_sample = 1;
         /// <summary>
         /// Index of the current four-column block in the grid.
         /// </summary>
-        int k = 0;
+        int block = 0;
         /// <summary>
         /// Total samples requested across Starts since the last Clear.
         /// </summary>
@@ -131,7 +131,7 @@ namespace DWL3500PCSYNC
         float front_value_y;
         float back_value_x;
         float back_value_y;
-        private bool swith_starttocapture_change = false;
+        private bool switch_starttocapture_change = false;
         float abs_offset_x;
         float abs_offset_y;
         private bool ms = false;
@@ -189,8 +189,8 @@ namespace DWL3500PCSYNC
             if (stand)
             {
                 label1.Visible = true;
-                put3_graph_time = System.DateTime.Now;
-                put4_graph_time = System.DateTime.Now;
+                put_x_graph_time = System.DateTime.Now;
+                put_y_graph_time = System.DateTime.Now;
                 AngleXout.TextAlign = ContentAlignment.MiddleCenter;
                 AngleYout.TextAlign = ContentAlignment.MiddleCenter;
                  AngleXout.Font =  ChangeFontSize(AngleXout.Font, 12);
@@ -245,14 +245,14 @@ namespace DWL3500PCSYNC
                 // plotted. Logging uses a tighter limit of 10.
                 if (Math.Abs(RealAngleX) < 11.25 && Math.Abs(RealAngleX) > -11.25 && Math.Abs(RealAngleY) < 11.25 && Math.Abs(RealAngleY) > -11.25)
                 {
-                    System.TimeSpan take_time = (System.DateTime.Now - put3_graph_time);  //TOTAL TIMESPAN
+                    System.TimeSpan take_time = (System.DateTime.Now - put_x_graph_time);  //TOTAL TIMESPAN
                     // TimeSpan.Milliseconds is the 0–999 part of the span, so the x step passed
                     // here stays below one second.
                     waveformPlot1.PlotYAppend(RealAngleX, take_time.Milliseconds * 0.001);
-                    put3_graph_time = System.DateTime.Now;
-                    System.TimeSpan take_time1 = (System.DateTime.Now - put4_graph_time);  //TOTAL TIMESPAN
+                    put_x_graph_time = System.DateTime.Now;
+                    System.TimeSpan take_time1 = (System.DateTime.Now - put_y_graph_time);  //TOTAL TIMESPAN
                     waveformPlot2.PlotYAppend(RealAngleY, take_time1.Milliseconds * 0.001);
-                    put4_graph_time = System.DateTime.Now;
+                    put_y_graph_time = System.DateTime.Now;
 
                     angleconvert_x = (double)RealAngleX;
                     angleconvert_y = (double)RealAngleY;
@@ -382,8 +382,8 @@ namespace DWL3500PCSYNC
             AngleTimer.Enabled = true;
            
           Excel_count.Text = "0 Sample";
-            put3_graph_time = System.DateTime.Now;
-            put4_graph_time = System.DateTime.Now;
+            put_x_graph_time = System.DateTime.Now;
+            put_y_graph_time = System.DateTime.Now;
 
         }
         
@@ -407,7 +407,7 @@ namespace DWL3500PCSYNC
 
 
                 // After Stop, the sample count is not added again, so Start resumes the remaining
-                // samples with h, j and k kept where they were.
+                // samples with next_sample, block_row and block kept where they were.
                 if (stop_button == false)
                 {
                     number_of_sample = number_of_sample + (int)sampleinput.Value;
@@ -504,11 +504,11 @@ namespace DWL3500PCSYNC
             }
             // Counters go back to the first row of the first block and the first sample, so the
             // next Start counts samples from zero, also after a Stop.
-            h = 1;
-            j = 1;
-            instant_j = 0;
+            next_sample = 1;
+            block_row = 1;
+            instant_block_row = 0;
             number_of_sample = 0;
-            k = 0;
+            block = 0;
             stop_button = false;
 
 
@@ -530,7 +530,7 @@ namespace DWL3500PCSYNC
             button_clear.Enabled = true;
             sampleinput.Enabled = true;
             durationinput.Enabled = true;
-            if (j == 0)
+            if (block_row == 0)
             {
                 button_start.Text = "CAPTURE";
             }
@@ -601,16 +601,16 @@ namespace DWL3500PCSYNC
                 if (StartToCapture == true)
                 {
                     StartToCapture = false;
-                    swith_starttocapture_change = true;
+                    switch_starttocapture_change = true;
                 }
                 AngleTimer.Enabled = false;
             }
             else
             {
                 AngleTimer.Enabled = true;
-                if (swith_starttocapture_change == true)
+                if (switch_starttocapture_change == true)
                 {
-                    swith_starttocapture_change = false;
+                    switch_starttocapture_change = false;
                     StartToCapture = true;
                 }
                
@@ -625,8 +625,8 @@ namespace DWL3500PCSYNC
                 }
 
                 // Keeps the freeze time from being plotted as one x step.
-                put3_graph_time = System.DateTime.Now;
-                put4_graph_time = System.DateTime.Now;
+                put_x_graph_time = System.DateTime.Now;
+                put_y_graph_time = System.DateTime.Now;
             }
 
         }
@@ -940,27 +940,27 @@ namespace DWL3500PCSYNC
                             // new worker run.
                             if (take_time.Hours == 0 && take_time.Minutes == 0 && take_time.Seconds == 0 && take_time.TotalMilliseconds <= 0.1)
                             {
-                                if (h <= number_of_sample)
+                                if (next_sample <= number_of_sample)
                                 {
                                     // Every 55999th row ends a block. That row gets ">>" in all
-                                    // four columns, k moves the writes four columns right, and j
-                                    // restarts so the next sample lands in row 1. The marker row
-                                    // still uses up one count of h.
-                                    if (j % 55999 == 0)
+                                    // four columns, block moves the writes four columns right,
+                                    // and block_row restarts so the next sample lands in row 1.
+                                    // The marker row still uses up one count of next_sample.
+                                    if (block_row % 55999 == 0)
                                     {
 
-                                        update_cell_invoke(j, fixed_col_row + (k * 4), ">>");
-                                        update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), ">>");
-                                        update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), ">>");
-                                        update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), ">>");
-                                        k++;
-                                        j = 0;
+                                        update_cell_invoke(block_row, fixed_col_row + (block * 4), ">>");
+                                        update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), ">>");
+                                        update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), ">>");
+                                        update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), ">>");
+                                        block++;
+                                        block_row = 0;
                                     }
                                     else
                                     {
                                         // The first column of the block holds the row number
                                         // within that block.
-                                        update_cell_invoke(j, fixed_col_row + (k * 4), j);
+                                        update_cell_invoke(block_row, fixed_col_row + (block * 4), block_row);
                                         // Logged values outside ±10 on either axis are written as
                                         // "Over Range" in both angle columns.
                                         if (Math.Abs(RealAngleX_save) <= 10 && Math.Abs(RealAngleY_save) <= 10)
@@ -1032,14 +1032,14 @@ namespace DWL3500PCSYNC
                                                 // its time are still written.
                                                 if (stand == false)
                                                 {
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), angleconvert_x.ToString("N4") + " In/FT");
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), angleconvert_y.ToString("N4") + " In/FT");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), angleconvert_x.ToString("N4") + " In/FT");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), angleconvert_y.ToString("N4") + " In/FT");
 
                                                 }
                                                 else
                                                 {
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "N.A.");
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "N.A.");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), "N.A.");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), "N.A.");
 
                                                 }
 
@@ -1057,14 +1057,14 @@ namespace DWL3500PCSYNC
 
                                                 if (stand == false)
                                                 {
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), angleconvert_x.ToString("N3") + " mm/M");
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), angleconvert_y.ToString("N3") + " mm/M");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), angleconvert_x.ToString("N3") + " mm/M");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), angleconvert_y.ToString("N3") + " mm/M");
 
                                                 }
                                                 else
                                                 {
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "N.A.");
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "N.A.");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), "N.A.");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), "N.A.");
                                                 }
                                             }
                                             else if (radioButton_mrad.Checked == true)   ////Milliradian////
@@ -1075,14 +1075,14 @@ namespace DWL3500PCSYNC
                                                 angleconvert_y *= 17.4532925;
                                                 if (stand == false)
                                                 {
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), angleconvert_x.ToString("N3") + " Mrad");
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), angleconvert_y.ToString("N3") + " Mrad");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), angleconvert_x.ToString("N3") + " Mrad");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), angleconvert_y.ToString("N3") + " Mrad");
 
                                                 }
                                                 else
                                                 {
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "N.A.");
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "N.A.");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), "N.A.");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), "N.A.");
 
                                                 }
 
@@ -1095,14 +1095,14 @@ namespace DWL3500PCSYNC
                                                 angleconvert_y *= 17.777778;
                                                 if (stand == false)
                                                 {
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), angleconvert_x.ToString("N3") + " mil");
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), angleconvert_y.ToString("N3") + " mil");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), angleconvert_x.ToString("N3") + " mil");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), angleconvert_y.ToString("N3") + " mil");
 
                                                 }
                                                 else
                                                 {
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "N.A.");
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "N.A.");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), "N.A.");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), "N.A.");
 
                                                 }
                                             }
@@ -1112,14 +1112,14 @@ namespace DWL3500PCSYNC
                                                 if (stand == false)
                                                 {
 
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), RealAngleX_save.ToString("N3") + "°");
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), RealAngleY_save.ToString("N3") + "°");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), RealAngleX_save.ToString("N3") + "°");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), RealAngleY_save.ToString("N3") + "°");
 
                                                 }
                                                 else
                                                 {
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "N.A.");
-                                                    update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "N.A.");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), "N.A.");
+                                                    update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), "N.A.");
 
                                                 }
                                             }
@@ -1127,35 +1127,35 @@ namespace DWL3500PCSYNC
 
                                         else
                                         {
-                                            update_cell_invoke(j, fixed_col_row + fixed_col_row + (k * 4), "Over Range");
-                                            update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), "Over Range");
+                                            update_cell_invoke(block_row, fixed_col_row + fixed_col_row + (block * 4), "Over Range");
+                                            update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), "Over Range");
                                         }
                                         // Seconds mode writes whole seconds. Millisecond mode adds
                                         // two fractional digits (hundredths), which are placed
                                         // before the AM/PM designator.
                                         if (ms == false)
                                         {
-                                            update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), DateTime.Now.ToString("yyyy.MM.dd HH:mm:sstt"));
+                                            update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), DateTime.Now.ToString("yyyy.MM.dd HH:mm:sstt"));
 
                                         }
                                         else if (ms == true)
                                         {
-                                            update_cell_invoke(j, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (k * 4), DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss.fftt"));
+                                            update_cell_invoke(block_row, fixed_col_row + fixed_col_row + fixed_col_row + fixed_col_row + (block * 4), DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss.fftt"));
                                         }
                                     }
-                                    j++;
-                                    h++;
+                                    block_row++;
+                                    next_sample++;
                                     // The next deadline counts from when this sample was written,
                                     // not from the previous deadline, so any lateness adds to the
                                     // spacing. With a 1 s interval and a sample written 3 ms late,
                                     // the next target is 1.003 s after the previous one.
                                     target_time = System.DateTime.Now + Interval_fixed;
                                 }
-                                else if (h > number_of_sample)
+                                else if (next_sample > number_of_sample)
                                 {
-                                    // Reached on every pass once h passes number_of_sample.
-                                    // update_button cancels the worker, so the loop leaves at its
-                                    // next CancellationPending check.
+                                    // Reached on every pass once next_sample passes
+                                    // number_of_sample. update_button cancels the worker, so the
+                                    // loop leaves at its next CancellationPending check.
                                     update_button_invoke();
                                 }
                                 
