@@ -209,16 +209,16 @@ namespace DWL3500PCSYNC
 
                     // Raw counts are integers scaled by 1e6 with an offset. Raw 92500000 gives
                     // (92500000-90000000)/1e6 = 2.5.
-                    RealAngleX = (float)((AngleValue_x - 90000000) / 1000000f);  // CALCULATIONS
-                    RealAngleY = (float)((AngleValue_y - 90000000) / 1000000f);
+                    RealAngleX = (AngleValue_x - 90000000) / 1000000f;  // CALCULATIONS
+                    RealAngleY = (AngleValue_y - 90000000) / 1000000f;
                 }
                 else
                 {
 
                     // Raw counts scaled by 1000: raw 92500 gives 2.5 and raw 87500 gives -2.5. The
                     // subtraction is done in int before the float divide.
-                    RealAngleX = (float)((AngleValue_x - 90000) / 1000f);  // CALCULATIONS
-                    RealAngleY = (float)((AngleValue_y - 90000) / 1000f);
+                    RealAngleX = (AngleValue_x - 90000) / 1000f;  // CALCULATIONS
+                    RealAngleY = (AngleValue_y - 90000) / 1000f;
 
                 }
 
@@ -254,8 +254,8 @@ namespace DWL3500PCSYNC
                     waveformPlot2.PlotYAppend(RealAngleY, take_time1.Milliseconds * 0.001);
                     put_y_graph_time = System.DateTime.Now;
 
-                    angleconvert_x = (double)RealAngleX;
-                    angleconvert_y = (double)RealAngleY;
+                    angleconvert_x = RealAngleX;
+                    angleconvert_y = RealAngleY;
                     OnDispVal = angleconvert_x;
                     OnDispVal2 = angleconvert_y;
 
@@ -564,8 +564,7 @@ namespace DWL3500PCSYNC
                 Cursor = Cursors.WaitCursor;
                
                 // Fixed cells are included so the header row and column appear in the saved sheet.
-                var saveFlags = FileFlags.IncludeFixedCells;
-                excel_vblock2.SaveGrid(dlg.FileName, FileFormatEnum.Excel, saveFlags);
+                excel_vblock2.SaveGrid(dlg.FileName, FileFormatEnum.Excel, FileFlags.IncludeFixedCells);
                 Cursor = Cursors.Default;
                 MessageBox.Show("Data is saved");
 
@@ -764,11 +763,11 @@ namespace DWL3500PCSYNC
             diff = System.DateTime.Now - start;
 
             // diff.Seconds is the seconds part only (0–59), and a reading completes at 25 s.
-            if (Convert.ToInt16(diff.Seconds) <= countdown)
+            if (diff.Seconds <= countdown)
             {
                 label17.Text = "Please wait, reading in progress...";
                 // Four percent per second, so the bar reaches 100 at 25 s.
-                progressBar1.Value = (Int16)Convert.ToInt16(diff.Seconds * 4);
+                progressBar1.Value = diff.Seconds * 4;
 
 
                 // Completion is tested against ori_row, whose value 100 matches the bar's full
@@ -908,14 +907,14 @@ namespace DWL3500PCSYNC
                             if (DWL3500ParentForm.rtflag == true)  //FOR ABSOLUTE LEVEL
                             {
 
-                                RealAngleX_save = (float)((AngleValue_x - 90000000) / 1000000f);  // CALCULATIONS
-                                RealAngleY_save = (float)((AngleValue_y - 90000000) / 1000000f);
+                                RealAngleX_save = (AngleValue_x - 90000000) / 1000000f;  // CALCULATIONS
+                                RealAngleY_save = (AngleValue_y - 90000000) / 1000000f;
                             }
                             else
                             {
 
-                                RealAngleX_save = (float)((AngleValue_x - 90000) / 1000f);  // CALCULATIONS
-                                RealAngleY_save = (float)((AngleValue_y - 90000) / 1000f);
+                                RealAngleX_save = (AngleValue_x - 90000) / 1000f;  // CALCULATIONS
+                                RealAngleY_save = (AngleValue_y - 90000) / 1000f;
 
                             }
 
@@ -965,8 +964,8 @@ namespace DWL3500PCSYNC
                                         // "Over Range" in both angle columns.
                                         if (Math.Abs(RealAngleX_save) <= 10 && Math.Abs(RealAngleY_save) <= 10)
                                         {
-                                            angleconvert_x = (double)RealAngleX_save;
-                                            angleconvert_y = (double)RealAngleY_save;
+                                            angleconvert_x = RealAngleX_save;
+                                            angleconvert_y = RealAngleY_save;
                                             OnDispVal = angleconvert_x;
                                             OnDispVal2 = angleconvert_y;
                                             if (angleconvert_x < 0)  //IF THE ANGLE VALUE LESS THAN ZERO , TO AVOID THE CALCULATION OF TAN F(x) DOESN'T WORK

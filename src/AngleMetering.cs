@@ -111,7 +111,7 @@ namespace DWL3500PCSYNC
                     SingleMeter_X = SingleMeter_X - abs_offset/2;
 
                 c1Gauge1.Gauges[0].Value = SingleMeter_X;
-                SingleMeter_Container = (Math.Abs((float)(SingleMeter_Compare - SingleMeter_X)));
+                SingleMeter_Container = Math.Abs(SingleMeter_Compare - SingleMeter_X);
                 
                
 
@@ -526,12 +526,12 @@ namespace DWL3500PCSYNC
 
             // diff.Seconds is the seconds component, not TotalSeconds. The pass ends at 25 s, well
             // before it wraps at 60.
-            if(Convert.ToInt16(diff.Seconds) <= countdown)
+            if(diff.Seconds <= countdown)
             {
                 label4.Text = "Please wait, reading in progress...";
                 // Four percent per second, so 25 s reaches 100. With the 50 ms abs_timer interval,
                 // this is seen within the 25th second.
-                progressBar1.Value = Convert.ToInt16(diff.Seconds * 4);
+                progressBar1.Value = diff.Seconds * 4;
 
                 if(progressBar1.Value == 100)
                 {

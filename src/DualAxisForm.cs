@@ -63,8 +63,7 @@ namespace DWL3500PCSYNC
             // The same Font instance is returned when the size already matches. Calling this on
             // every tick then allocates a new Font only when the size actually changes, and the
             // font it replaces is disposed.
-            float fSize = font.Size;
-            if (fSize != fontSize)
+            if (font.Size != fontSize)
             {
                 Font replaced = font;
                 font = new Font(font.Name, fontSize, font.Style, font.Unit, font.GdiCharSet, font.GdiVerticalFont);
@@ -484,12 +483,12 @@ namespace DWL3500PCSYNC
             diff = DateTime.Now - start;
             // The reading lasts countdown seconds. With abs_timer at 50 ms, the 25 s completion is
             // checked about 20 times per second.
-            if (Convert.ToInt16(diff.Seconds) <= countdown)  //count 25 seconds untinue start time - finish time > 25 sec
+            if (diff.Seconds <= countdown)  //count 25 seconds untinue start time - finish time > 25 sec
             {
                 label6.Text = "Please wait, reading in progress...";
                 // At 4 units per second, 25 s reaches exactly 100, which is the ProgressBar's
                 // default Maximum. The completion branch depends on hitting that value.
-                progressBar1.Value = Convert.ToInt16((diff.Seconds * 4));
+                progressBar1.Value = diff.Seconds * 4;
                 if (progressBar1.Value == 100)  //progress bar of reading time 25 seconds, 4 steps per second
                 {
                     // Calibration runs in two 25 s phases. The first capture fills front_value and
