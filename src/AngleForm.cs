@@ -83,7 +83,7 @@ namespace DWL3500PCSYNC
 
         System.TimeSpan hold_time = new System.TimeSpan(0, 0, 0);
         System.TimeSpan put_time = new System.TimeSpan(0, 0, 0, 0, 20);
-        System.TimeSpan wait = new System.TimeSpan(0, 0, 25);
+        System.TimeSpan wait = new System.TimeSpan(0, 0, countdown);
         private System.DateTime target_time;
 
 
@@ -316,8 +316,8 @@ namespace DWL3500PCSYNC
                         angleconvert_y = RealAngleY;
                         // Slope units come from the tangent of the angle. 1° gives tan(0.017453) =
                         // 0.017455, which is 0.2095 in/ft after ×12.
-                        angleconvert_x = (float)(Math.Tan(angleconvert_x / 180 * 3.141592653589793));
-                        angleconvert_y = (float)(Math.Tan(angleconvert_y / 180 * 3.141592653589793));
+                        angleconvert_x = (float)(Math.Tan(angleconvert_x / 180 * Math.PI));
+                        angleconvert_y = (float)(Math.Tan(angleconvert_y / 180 * Math.PI));
 
 
                         angleconvert_x *= 12; //Convert to Inch/Feet
@@ -330,8 +330,8 @@ namespace DWL3500PCSYNC
                         angleconvert_x = RealAngleX;
                         angleconvert_y = RealAngleY;
                         // 1° gives 0.017455 × 1000 = 17.455 mm/m.
-                        angleconvert_x = (float)(Math.Tan(angleconvert_x / 180 * 3.141592653589793));
-                        angleconvert_y = (float)(Math.Tan(angleconvert_y / 180 * 3.141592653589793));
+                        angleconvert_x = (float)(Math.Tan(angleconvert_x / 180 * Math.PI));
+                        angleconvert_y = (float)(Math.Tan(angleconvert_y / 180 * Math.PI));
                         angleconvert_x *= 1000; //Convert to mm/m
                         angleconvert_y *= 1000;
                         AngleXout.Text = "X: " + angleconvert_x.ToString("N3") + " mm/M";
@@ -770,9 +770,8 @@ namespace DWL3500PCSYNC
                 progressBar1.Value = diff.Seconds * 4;
 
 
-                // Completion is tested against ori_row, whose value 100 matches the bar's full
-                // value at 25 s × 4.
-                if (progressBar1.Value == ori_row)
+                // The bar is full, at its Maximum of 100, after 25 s × 4.
+                if (progressBar1.Value == progressBar1.Maximum)
                 {
                     if(get_front == true)
                     {
@@ -1020,8 +1019,8 @@ namespace DWL3500PCSYNC
                                             {
                                                 angleconvert_x = RealAngleX_save;
                                                 angleconvert_y = RealAngleY_save;
-                                                angleconvert_x = (float)(Math.Tan(angleconvert_x / 180 * 3.141592653589793));
-                                                angleconvert_y = (float)(Math.Tan(angleconvert_y / 180 * 3.141592653589793));
+                                                angleconvert_x = (float)(Math.Tan(angleconvert_x / 180 * Math.PI));
+                                                angleconvert_y = (float)(Math.Tan(angleconvert_y / 180 * Math.PI));
 
 
                                                 angleconvert_x *= 12; //Convert to Inch/Feet
@@ -1047,8 +1046,8 @@ namespace DWL3500PCSYNC
                                             {
                                                 angleconvert_x = RealAngleX_save;
                                                 angleconvert_y = RealAngleY_save;
-                                                angleconvert_x = (float)(Math.Tan(angleconvert_x / 180 * 3.141592653589793));
-                                                angleconvert_y = (float)(Math.Tan(angleconvert_y / 180 * 3.141592653589793));
+                                                angleconvert_x = (float)(Math.Tan(angleconvert_x / 180 * Math.PI));
+                                                angleconvert_y = (float)(Math.Tan(angleconvert_y / 180 * Math.PI));
                                                 angleconvert_x *= 1000; //Convert to mm/m
                                                 angleconvert_y *= 1000;
 

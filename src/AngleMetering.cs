@@ -533,7 +533,7 @@ namespace DWL3500PCSYNC
                 // this is seen within the 25th second.
                 progressBar1.Value = diff.Seconds * 4;
 
-                if(progressBar1.Value == 100)
+                if(progressBar1.Value == progressBar1.Maximum)
                 {
                     // Second pass: the single value sampled at this instant, not an average over
                     // the 25 s, becomes back_value, and the offset goes live.

@@ -19,7 +19,7 @@ namespace DWL3500PCSYNC
             InitializeComponent();
         }
 
-        TimeSpan wait = new TimeSpan(0, 0, 25);
+        TimeSpan wait = new TimeSpan(0, 0, countdown);
         int DualAngleValue_x = 0;
         int DualAngleValue_y = 0;
         /// <summary>
@@ -489,7 +489,7 @@ namespace DWL3500PCSYNC
                 // At 4 units per second, 25 s reaches exactly 100, which is the ProgressBar's
                 // default Maximum. The completion branch depends on hitting that value.
                 progressBar1.Value = diff.Seconds * 4;
-                if (progressBar1.Value == 100)  //progress bar of reading time 25 seconds, 4 steps per second
+                if (progressBar1.Value == progressBar1.Maximum)  //progress bar of reading time 25 seconds, 4 steps per second
                 {
                     // Calibration runs in two 25 s phases. The first capture fills front_value and
                     // sets get_front. The second capture, which happens only while get_front is
