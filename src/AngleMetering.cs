@@ -17,7 +17,7 @@ namespace DWL3500PCSYNC
         int meter_value;
         double angleconvert;
         float SingleMeter_X =0;
-        float SingleMeter_Container = 0;
+        float SingleMeter_Change = 0;
         float SingleMeter_Compare = 0;
         int Quadrant;
         bool Stand;
@@ -111,13 +111,13 @@ namespace DWL3500PCSYNC
                     SingleMeter_X = SingleMeter_X - abs_offset/2;
 
                 c1Gauge1.Gauges[0].Value = SingleMeter_X;
-                SingleMeter_Container = Math.Abs(SingleMeter_Compare - SingleMeter_X);
+                SingleMeter_Change = Math.Abs(SingleMeter_Compare - SingleMeter_X);
                 
                
 
 
                 // A change of 0.005° or more since the previous sample turns the blinking LED on.
-                if (SingleMeter_Container >= .005)
+                if (SingleMeter_Change >= .005)
                 {
                     Angleled.Enabled = true;
                     Angleled.Value = true;
